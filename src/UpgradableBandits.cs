@@ -20,8 +20,7 @@ namespace UpgradableBandits
         {
             try
             {
-                Harmony harmony = new Harmony("mod.bannerlord.galtevo");
-                harmony.PatchAll();
+                new Harmony("mod.bannerlord.galtevo").PatchAll();
             }
             catch (Exception ex)
             {
